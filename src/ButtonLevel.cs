@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class ButtonLevel : MonoBehaviour {
     int page;
     int level;
-    public UnityEngine.UI.Text levelText;
+    public Text levelText;
     public Sprite pass;
     public Sprite current;
     public Sprite locked;
