@@ -12,8 +12,8 @@ public class ButtonWorld : MonoBehaviour
         // World number is the button's 1-based sibling position.
         world = transform.GetSiblingIndex() + 1;
         // Unlock level is one past the completed count, so unlock level 6 shows "5/60".
-        int currentLevel = LevelController.GetUnlockLevel(world) - 1;
-        progressText.text = currentLevel + "/" + Const.MAX_LEVEL;
+        int completedLevels = LevelController.GetUnlockLevel(world) - 1;
+        progressText.text = completedLevels + "/" + Const.MAX_LEVEL;
     }
 
     public void OnClick()
